@@ -10,6 +10,6 @@ namespace Data.Entity
         public string Id { get; set; }
         public int? TotalSmssent { get; set; }
         public int? TotalEmailSent { get; set; }
-        public DateTime? DateLog { get; set; }
+        public DateTime? Datelog { get; set; }
     }
 }

@@ -578,8 +578,9 @@ namespace Data.Migrations
                     b.ToTable("Hangfire_State");
                 });
 
-            // Several log columns are nullable text with the quoted 'NULL' default, so a column
-            // the writing logger never fills reads back as the string 'NULL'.
+            // Several log columns are nullable text with the quoted 'NULL' default; the migration
+            // creates them with a plain NULL default, so a column the writing logger never fills
+            // reads back as null.
             modelBuilder.Entity("Data.Entity.Logs", b =>
                 {
                     b.Property<int>("Id")
@@ -701,6 +702,15 @@ namespace Data.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("bit(1)")
                         .HasDefaultValueSql("'NULL'");
+
+                    b.Property<string>("Subject")
+                        .HasColumnType("longtext");
+
+                    b.Property<string>("TemplateKey")
+                        .HasColumnType("longtext");
+
+                    b.Property<string>("Title")
+                        .HasColumnType("longtext");
 
                     b.Property<string>("UpdatedBy")
                         .ValueGeneratedOnAdd()
