@@ -8,7 +8,7 @@ namespace Data.Entity
     public partial class WMTContext : DbContext
     {
         // The bit(1) columns are read and written as bool; the entities keep them as short.
-        private static readonly ValueConverter<short, bool> BitToShort =
+        private static readonly ValueConverter<short, bool> ShortToBit =
             new ValueConverter<short, bool>(v => v != 0, v => (short)(v ? 1 : 0));
 
         public WMTContext()
@@ -573,7 +573,7 @@ namespace Data.Entity
                 entity.Property(e => e.Status)
                     .HasColumnType("bit(1)")
                     .HasDefaultValueSql("'NULL'")
-                    .HasConversion(BitToShort);
+                    .HasConversion(ShortToBit);
 
                 entity.Property(e => e.UpdatedBy)
                     .HasColumnType("char(36)")
@@ -618,7 +618,7 @@ namespace Data.Entity
                 entity.Property(e => e.Status)
                     .HasColumnType("bit(1)")
                     .HasDefaultValueSql("'NULL'")
-                    .HasConversion(BitToShort);
+                    .HasConversion(ShortToBit);
 
                 entity.Property(e => e.UpdatedBy)
                     .HasColumnType("char(36)")
@@ -699,12 +699,12 @@ namespace Data.Entity
                 entity.Property(e => e.IsSiteUp)
                     .HasColumnType("bit(1)")
                     .HasDefaultValueSql("'NULL'")
-                    .HasConversion(BitToShort);
+                    .HasConversion(ShortToBit);
 
                 entity.Property(e => e.NotificationEnabled)
                     .HasColumnType("bit(1)")
                     .HasDefaultValueSql("'NULL'")
-                    .HasConversion(BitToShort);
+                    .HasConversion(ShortToBit);
 
                 entity.Property(e => e.PageLoadTime)
                     .HasColumnType("double")
@@ -713,7 +713,7 @@ namespace Data.Entity
                 entity.Property(e => e.Status)
                     .HasColumnType("bit(1)")
                     .HasDefaultValueSql("'NULL'")
-                    .HasConversion(BitToShort);
+                    .HasConversion(ShortToBit);
 
                 entity.Property(e => e.Ttfb)
                     .HasColumnName("TTFB")
